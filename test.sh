@@ -8,11 +8,13 @@ check() { # project, typed input, expected output
   out=$(printf "$2" | dotnet run --no-build --project $1)
   if [ "$out" = "$3" ]; then pass=$((pass + 1)); else fail=$((fail + 1)); echo "FAIL: $2 gave '$out', expected '$3'"; fi
 }
-# FAKTORYEL: the factorial, and 0 where the loop is not entered
+# FAKTORYEL: the factorial, 0 where the loop is not entered, and past 32 bits
 check $F '5\n' 'SAYI GİRİNİZ:Sonuc =120'
 check $F '0\n' 'SAYI GİRİNİZ:Sonuc =1'
-# NOTHESAPLA: the weighted average, one pair in each letter band, and none above 100
+check $F '13\n' 'SAYI GİRİNİZ:Sonuc =6227020800'
+# NOTHESAPLA: the weighted average, exact at a band edge, one pair in each letter band, and none above 100
 check $N '70\n80\n' 'VIZE : FINAL : ORTLAMA = 76HARF NOTU = BB'
+check $N '2\n82\n' 'VIZE : FINAL : ORTLAMA = 50HARF NOTU = DC'
 check $N '90\n90\n' 'VIZE : FINAL : ORTLAMA = 90HARF NOTU = AA'
 check $N '80\n80\n' 'VIZE : FINAL : ORTLAMA = 80HARF NOTU = BA'
 check $N '70\n70\n' 'VIZE : FINAL : ORTLAMA = 70HARF NOTU = CB'

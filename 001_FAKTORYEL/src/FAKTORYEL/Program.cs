@@ -1,4 +1,5 @@
 using System;
+using System.Numerics;
 
 namespace FAKTORYEL
 {
@@ -6,7 +7,7 @@ namespace FAKTORYEL
     {
         static void Main(string[] args)
         {
-            int sayi1 = 0, sonuc = 0;
+            int sayi1 = 0; BigInteger sonuc = 0;
             Console.Write("SAYI GİRİNİZ:");
             sayi1 = Convert.ToInt32(Console.ReadLine());
             sonuc = 1;

@@ -16,7 +16,7 @@ namespace NOTHESAPLA
             Console.Write("FINAL : ");
             Final = Convert.ToDouble(Console.ReadLine());
 
-            Ort = Vize * 0.4 + Final * 0.6;
+            Ort = (Vize * 4 + Final * 6) / 10;
 
             if (Ort >= 88 && Ort <= 100) { HarfNotu = "AA"; }
             if (Ort >= 80 && Ort < 88) { HarfNotu = "BA"; }
