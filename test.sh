@@ -1,7 +1,7 @@
 #!/bin/sh
 # Builds both programs, then types input into each as a user does and checks what it prints.
 F=001_FAKTORYEL/src/FAKTORYEL
-N=002_NOTHESAPLA/src/Project_2_Bellarex_Landalor_Cal_sma_0370/program_5/NOTHESAPLA/NOTHESAPLA
+N=002_NOTHESAPLA/src/NOTHESAPLA
 dotnet build $F && dotnet build $N || exit 1
 pass=0 fail=0
 check() { # project, typed input, expected output
